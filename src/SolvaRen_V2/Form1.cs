@@ -168,8 +168,8 @@ namespace WindowsFormsApp1
 
 
             //ustalanie rodzaju funkcji
-            if (radioButtonZatrz.Checked) funkcja = 0; else if(radioButtonChwil.Checked) funkcja = 1;else if (radioButtonTapBeh.Checked) funkcja = 2; 
-            else if(radioButtonExpr.Checked) funkcja = 3; else if(labelProgChan.Enabled) funkcja = 4;else if(radioButtonMIDICLK.Checked) funkcja = 5; 
+            if (labelProgChan.Enabled) funkcja = 4; else if (radioButtonZatrz.Checked) funkcja = 0; else if(radioButtonChwil.Checked) funkcja = 1;else if (radioButtonTapBeh.Checked) funkcja = 2; 
+            else if(radioButtonExpr.Checked) funkcja = 3; else if(radioButtonMIDICLK.Checked) funkcja = 5; 
             else if(radioButtonJedenz.Checked) funkcja = 6; else if (radioButtonKopFSx.Checked) funkcja = 7;
 
 
