@@ -6,7 +6,10 @@ namespace WindowsFormsApp1.Tests
     [TestFixture]
     public class Form1Tests
     {
+        private const string Port = "/dev/ttyUSB0"; // where make test starts stubs/footswitch.py
         private Form1 form;
+        private Timer dialogCloser;
+        private string dialogCaption;
 
         [SetUp]
         public void Open()
@@ -14,11 +17,27 @@ namespace WindowsFormsApp1.Tests
             form = new Form1();
             form.Show();
             Application.DoEvents();
+            dialogCaption = null;
+            dialogCloser = new Timer();
+            dialogCloser.Interval = 50;
+            dialogCloser.Tick += delegate
+            {
+                foreach (Form f in Application.OpenForms)
+                {
+                    if (f == form) continue;
+                    dialogCaption = f.Text;
+                    f.Close();
+                    return;
+                }
+            };
+            dialogCloser.Start();
         }
 
         [TearDown]
         public void Close()
         {
+            C<Button>("buttonRoz").PerformClick();
+            dialogCloser.Dispose();
             form.Close();
             form.Dispose();
         }
@@ -139,6 +158,106 @@ namespace WindowsFormsApp1.Tests
             Assert.IsFalse(C<CheckBox>("checkBox1").Checked);
             Assert.IsFalse(C<CheckBox>("checkBox1").Enabled);
             Assert.IsFalse(C<TextBox>("textBox1ON").Enabled);
+        }
+   
+        private void Connect(string port)
+        {
+            form.comboBoxCOMs.Text = port;
+            C<Button>("buttonPol").PerformClick();
+        }
+
+        private void Program()
+        {
+            dialogCaption = null;
+            C<Button>("buttonProg").PerformClick();
+        }
+
+        private void Choose(string footswitch)
+        {
+            form.comboBoxFSx.SelectedItem = footswitch;
+        }
+
+        [Test]
+        public void Connection()
+        {
+            Connect(Port);
+            Assert.IsNull(dialogCaption);
+            Assert.IsTrue(C<Button>("buttonOdcz").Enabled);
+            Assert.IsTrue(C<Button>("buttonRoz").Enabled);
+            C<Button>("buttonRoz").PerformClick();
+            Assert.IsFalse(C<Button>("buttonOdcz").Enabled);
+            Assert.IsFalse(C<Button>("buttonProg").Enabled);
+            Assert.IsTrue(C<Button>("buttonPol").Enabled);
+
+            Connect("/dev/ttyUSB9");
+            Assert.AreEqual("Błąd!", dialogCaption);
+            Assert.IsFalse(C<Button>("buttonOdcz").Enabled);
+        }
+
+        [Test]
+        public void ProgramAndReadMidi()
+        {
+            Connect(Port);
+            Choose("FS-2");
+            C<RadioButton>("radioButtonChwil").PerformClick();
+            C<CheckBox>("checkBox1").Checked = true;
+            C<CheckBox>("checkBox2").Checked = true;
+            C<TextBox>("textBox1ON").Text = "177;40;0;";
+            C<TextBox>("textBox2ON").Text = "177;42;0;";
+            C<TextBox>("textBox1OFF").Text = "177;40;127;";
+            Program();
+            Assert.AreEqual("Informacja", dialogCaption);
+
+            Choose("FS-1");
+            Choose("FS-2");
+            Assert.AreEqual("177;40;0;", C<TextBox>("textBox1ON").Text);
+            Assert.AreEqual("177;42;0;", C<TextBox>("textBox2ON").Text);
+            Assert.AreEqual("177;40;127;", C<TextBox>("textBox1OFF").Text);
+            Assert.AreEqual("", C<TextBox>("textBox2OFF").Text);
+            Assert.IsTrue(C<RadioButton>("radioButtonChwil").Checked);
+
+            C<TextBox>("textBox1ON").Text = "";
+            Assert.IsFalse(C<Button>("buttonProg").Enabled);
+        }
+
+        [Test]
+        public void ProgramAndReadBehringer()
+        {
+            Connect(Port);
+            Choose("FS-3");
+            form.comboBoxTypBeh.SelectedItem = "Tap-tempo DD FX1";
+            C<Button>("buttonGenBeh").PerformClick();
+            Program();
+            Assert.AreEqual("Informacja", dialogCaption);
+
+            Choose("FS-1");
+            Choose("FS-3");
+            Assert.AreEqual("/fx/1/par/02 ", C<TextBox>("textBox1ON").Text);
+            Assert.IsTrue(C<RadioButton>("radioButtonTapBeh").Checked);
+        }
+
+        [Test]
+        public void ProgramFunctionOnlySwitches()
+        {
+            Connect(Port);
+            Choose("FS-4");
+            C<RadioButton>("radioButtonMIDICLK").PerformClick();
+            Assert.IsTrue(C<Button>("buttonProg").Enabled);
+            Program();
+            Assert.AreEqual("Informacja", dialogCaption);
+            Choose("FS-1");
+            Choose("FS-4");
+            Assert.IsTrue(C<RadioButton>("radioButtonMIDICLK").Checked);
+
+            Choose("FS1&2");
+            C<CheckBox>("checkBox1").Checked = true;
+            C<TextBox>("textBox1ON").Text = "192;0;9;";
+            Program();
+            Assert.AreEqual("Informacja", dialogCaption);
+            Choose("FS-2");
+            Assert.AreEqual("FS1&2", form.comboBoxFSx.Text);
+            Assert.IsTrue(C<Label>("labelProgChan").Enabled);
+            Assert.AreEqual("192;0;9;", C<TextBox>("textBox1ON").Text);
         }
     }
 }
