@@ -159,7 +159,7 @@ namespace WindowsFormsApp1.Tests
             Assert.IsFalse(C<CheckBox>("checkBox1").Enabled);
             Assert.IsFalse(C<TextBox>("textBox1ON").Enabled);
         }
-   
+
         private void Connect(string port)
         {
             form.comboBoxCOMs.Text = port;
