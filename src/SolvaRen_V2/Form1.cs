@@ -130,7 +130,7 @@ namespace WindowsFormsApp1
             radioButtonJedenz.Enabled = false;      radioButtonTapBeh.Enabled = false;
         }
 
-        public void rightcheckBoxesnormal()
+        public void rightradiobuttonsnormal()
         {
             radioButtonZatrz.Enabled = true;        radioButtonChwil.Enabled = true;
             radioButtonMIDICLK.Enabled = true;      radioButtonExpr.Enabled = true;
@@ -527,7 +527,7 @@ namespace WindowsFormsApp1
                 labelProgChan.Enabled = false;
                 radioButtonKopFSx.Checked = false;
                 radioButtonKopFSx.Enabled = false;
-                rightcheckBoxesnormal();
+                rightradiobuttonsnormal();
             }
 
             buttonOdcz.PerformClick();
